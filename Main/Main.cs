@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace DOCUMENTO983
+{
+    public class Main : Activity
+    {
+    }
+}
